@@ -2190,7 +2190,7 @@ namespace NetServer
 			this.firmware_button.TabIndex = 20;
 			this.firmware_button.Text = "Firmwareupdate";
 			this.firmware_button.UseVisualStyleBackColor = true;
-			this.firmware_button.Click += new System.EventHandler(this.firmware_buttonClick1);
+			this.firmware_button.Click += new System.EventHandler(this.firmware_buttonClick);
 			// 
 			// Netmask_label
 			// 
