@@ -733,6 +733,7 @@ namespace NetServer
 			this.DisconnectAVRNetIO();
 			Form Firmware = new Firmwareupdate();
 			Firmware.ShowDialog();
+			Firmware.Dispose();
 		}
 		
 		void adc_timer_Tick(object sender, EventArgs e)

@@ -6,7 +6,6 @@ using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
-using NetServer;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -68,14 +67,6 @@ namespace NetServer.Tests
 				"[Logging]\nLog-ADC1=" + logAdc1 + "\nLog-ADC2=False\nLog-ADC3=False\nLog-ADC4=False\n[ADC]\n" +
 				"ADC1-Value=0.0048828\nADC2-Value=0.0048828\nADC3-Value=0.0048828\nADC4-Value=0.0048828\n" +
 				"ADC1-Unit=V\nADC2-Unit=V\nADC3-Unit=V\nADC4-Unit=V\n");
-		}
-		
-		public static Form1 Open()
-		{
-			Form1 form = new Form1();
-			form.Show();
-			Application.DoEvents();
-			return form;
 		}
 		
 		public static T Get<T>(Form form, string name) where T : Control

@@ -30,8 +30,10 @@ namespace NetServer.Tests
 		
 		private Form1 Open()
 		{
-			Form1 form = Ui.Open();
+			Form1 form = new Form1();
 			forms.Add(form);
+			form.Show();
+			Application.DoEvents();
 			return form;
 		}
 		
@@ -316,13 +318,12 @@ namespace NetServer.Tests
 			Assert.Contains("Anschluss an AVR-NET-IO:", messages[1]);
 		}
 		
-		private List<string> Firmware(Form1 form, string hex)
+		private static List<string> Firmware(Form1 form, string hex)
 		{
 			string file = Path.Combine(Ui.Dir, "firmware.hex");
 			File.WriteAllText(file, hex);
 			return Ui.Messages(() => Ui.Click(form, "firmware_button"), dialog => dialog.BeginInvoke(new Action(() =>
 			{
-				forms.Add(dialog);
 				Ui.Get<TextBox>(dialog, "file_textBox").Text = file;
 				Ui.Click(dialog, "start_button");
 				dialog.Close();
