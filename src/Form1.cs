@@ -382,6 +382,9 @@ namespace NetServer
 					return;
 				}
 			}
+			// Only the first poll after a connect comes after 100 ms; every later one comes after
+			// the configured interval.
+			timer.Interval=this.timerinterval;
 			
 			// After each request the link is checked again, because a failed exchange inside
 			// SendToAVRNetIO may have dropped it; the tick then ends early and the next tick

@@ -155,6 +155,8 @@ namespace NetServer.Tests
 			using(Board board = new Board())
 			{
 				Form1 form = Connected();
+				Assert.True(board.Wait("GETSTATUS ->"));
+				Assert.Equal(800, FormTimer(form, "timer").Interval);
 				Ui.Get<NumericUpDown>(form, "interval_UpDown").Value = 1200;
 				Ui.Get<NumericUpDown>(form, "loginterval_UpDown").Value = 5;
 				Ui.Get<CheckBox>(form, "ADC2_checkBox").Checked = true;
@@ -165,8 +167,9 @@ namespace NetServer.Tests
 				string ini = File.ReadAllText(Ui.ConfigPath);
 				foreach(string line in new[] { "Timerinterval = 1200", "Logginginterval = 5", "IP-Adress = 127.0.0.1", "Log-ADC2 = True", "ADC2-Value = 0.5", "ADC2-Unit = K" })
 					Assert.Contains(line, ini);
-				Assert.True(board.Wait("link closed\nlink opened"));
+				Assert.True(board.Wait("link closed\nlink opened\nGETSTATUS ->"));
 				Assert.Equal("connected", Ui.Text(form, "connection_label"));
+				Assert.Equal(1200, FormTimer(form, "timer").Interval);
 				
 				form = Open();
 				Assert.Equal("1200", Ui.Text(form, "interval_UpDown"));
@@ -181,10 +184,15 @@ namespace NetServer.Tests
 			get { return Path.Combine(Ui.Dir, "adc_log.csv"); }
 		}
 		
+		private static Timer FormTimer(Form1 form, string name)
+		{
+			return (Timer)typeof(Form1).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+		}
+		
 		private static void LogNow(Form1 form)
 		{
 			Ui.Click(form, "save_config_button");
-			((Timer)typeof(Form1).GetField("adc_timer", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).Interval = 100;
+			FormTimer(form, "adc_timer").Interval = 100;
 		}
 		
 		[Fact]
