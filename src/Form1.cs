@@ -51,8 +51,8 @@ namespace NetServer
 		#region Allgemeine Funktionen
 		private void Save_Config()
 		{
-			timerinterval = Convert.ToInt16(interval_UpDown.Value);
-			logginginterval=Convert.ToInt16(loginterval_UpDown.Value);
+			timerinterval = Convert.ToInt32(interval_UpDown.Value);
+			logginginterval=Convert.ToInt32(loginterval_UpDown.Value);
 			try
 			{
 				// Text that does not parse as an IP address is ignored and the previous address is
@@ -65,10 +65,17 @@ namespace NetServer
 			log_adc2=ADC2_checkBox.Checked;
 			log_adc3=ADC3_checkBox.Checked;
 			log_adc4=ADC4_checkBox.Checked;
-			adc1_value=Convert.ToDouble(adc1_wert_textBox.Text);
-			adc2_value=Convert.ToDouble(adc2_wert_textBox.Text);
-			adc3_value=Convert.ToDouble(adc3_wert_textBox.Text);
-			adc4_value=Convert.ToDouble(adc4_wert_textBox.Text);
+			// A factor that does not parse as a number is ignored and the previous factor is kept
+			// and saved, as with the address above.
+			double wert;
+			if(double.TryParse(adc1_wert_textBox.Text, out wert))
+				adc1_value=wert;
+			if(double.TryParse(adc2_wert_textBox.Text, out wert))
+				adc2_value=wert;
+			if(double.TryParse(adc3_wert_textBox.Text, out wert))
+				adc3_value=wert;
+			if(double.TryParse(adc4_wert_textBox.Text, out wert))
+				adc4_value=wert;
 			adc1_einheit=adc1_einheit_textBox.Text;
 			adc2_einheit=adc2_einheit_textBox.Text;
 			adc3_einheit=adc3_einheit_textBox.Text;
@@ -107,8 +114,8 @@ namespace NetServer
 			{
 				MessageBox.Show(ex.Message);
 			}
-			this.timerinterval=Convert.ToInt16(Config.getValue("Common", "Timerinterval", true),10);
-			this.logginginterval=Convert.ToInt16(Config.getValue("Common", "Logginginterval", true),10);
+			this.timerinterval=Convert.ToInt32(Config.getValue("Common", "Timerinterval", true),10);
+			this.logginginterval=Convert.ToInt32(Config.getValue("Common", "Logginginterval", true),10);
 			// bool.Parse accepts only "True" or "False" in any casing, which is what bool.ToString
 			// writes in Save_Config.
 			this.log_adc1=bool.Parse(Config.getValue("Logging", "Log-ADC1", true));
@@ -275,9 +282,11 @@ namespace NetServer
 			timer.Start();
             timer.Enabled=false;
 
-            adc_timer.Interval=60000;
+            // The log timer takes the loaded log interval and runs when a channel is ticked, as
+            // SetConfig set it, so logging runs from the start.
+            adc_timer.Interval=logginginterval*60000;
             adc_timer.Start();
-            adc_timer.Enabled=false;
+            adc_timer.Enabled=log_adc1||log_adc2||log_adc3||log_adc4;
 
 		}
 		
@@ -309,7 +318,8 @@ namespace NetServer
 				try
 				{
 					// A closed TcpClient cannot be connected again, so every attempt starts with a
-					// fresh instance.
+					// fresh instance; the old one is closed to release its socket.
+					c.Close();
 					c=new TcpClient();
 					this.print_status("Try to connect ... ",true);
                     Ping p = new Ping();
@@ -338,6 +348,7 @@ namespace NetServer
 				catch
 				{
 					this.print_status("No connection to AVR-NET-IO --- Check Settings",true);
+					c.Close();
 					c=new TcpClient();
 					timer.Enabled=false;
 		    		connection_label.Text="not connected";
@@ -744,7 +755,7 @@ namespace NetServer
 			bool tcpclient_status;
 			string adc1getwert, adc2getwert,adc3getwert, adc4getwert;
 			StreamWriter myStreamWriter;
-			StreamReader mystreamreader;
+			StreamReader mystreamreader=null;
 			// Log-Datei schreiben
 			if(!( (log_adc1==true) || (log_adc2==true) || (log_adc3==true) || (log_adc4 == true) ) && !(timer.Enabled))
 				return;
@@ -814,6 +825,8 @@ namespace NetServer
 			catch
 			{
 				this.print_status("ADC-Werte konnten nicht im Logfile gespeichert werden",true);
+				if(mystreamreader!=null)
+					mystreamreader.Close();
 				return;
 			}
 		}

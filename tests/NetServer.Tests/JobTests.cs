@@ -157,22 +157,24 @@ namespace NetServer.Tests
 				Form1 form = Connected();
 				Assert.True(board.Wait("GETSTATUS ->"));
 				Assert.Equal(800, FormTimer(form, "timer").Interval);
-				Ui.Get<NumericUpDown>(form, "interval_UpDown").Value = 1200;
+				Ui.Get<NumericUpDown>(form, "interval_UpDown").Value = 40000;
 				Ui.Get<NumericUpDown>(form, "loginterval_UpDown").Value = 5;
+				Ui.Get<TextBox>(form, "adc1_wert_textBox").Text = "";
 				Ui.Get<CheckBox>(form, "ADC2_checkBox").Checked = true;
 				Ui.Get<TextBox>(form, "adc2_wert_textBox").Text = "0.5";
 				Ui.Get<TextBox>(form, "adc2_einheit_textBox").Text = "K";
 				Ui.Click(form, "save_config_button");
 				
 				string ini = File.ReadAllText(Ui.ConfigPath);
-				foreach(string line in new[] { "Timerinterval = 1200", "Logginginterval = 5", "IP-Adress = 127.0.0.1", "Log-ADC2 = True", "ADC2-Value = 0.5", "ADC2-Unit = K" })
+				foreach(string line in new[] { "Timerinterval = 40000", "Logginginterval = 5", "IP-Adress = 127.0.0.1", "Log-ADC2 = True", "ADC1-Value = 0.0048828", "ADC2-Value = 0.5", "ADC2-Unit = K" })
 					Assert.Contains(line, ini);
 				Assert.True(board.Wait("link closed\nlink opened\nGETSTATUS ->"));
 				Assert.Equal("connected", Ui.Text(form, "connection_label"));
-				Assert.Equal(1200, FormTimer(form, "timer").Interval);
+				Assert.Equal(40000, FormTimer(form, "timer").Interval);
+				Assert.Equal("0.0048828", Ui.Text(form, "adc1_wert_textBox"));
 				
 				form = Open();
-				Assert.Equal("1200", Ui.Text(form, "interval_UpDown"));
+				Assert.Equal("40000", Ui.Text(form, "interval_UpDown"));
 				Assert.Equal("5", Ui.Text(form, "loginterval_UpDown"));
 				Assert.True(Ui.Get<CheckBox>(form, "ADC2_checkBox").Checked);
 				Assert.Equal("K", Ui.Text(form, "adc2_einheit_textBox"));
@@ -201,7 +203,10 @@ namespace NetServer.Tests
 			using(Board board = new Board("0 0 0 0 512"))
 			{
 				Ui.WriteConfig("True");
+				File.WriteAllText(Ui.ConfigPath, File.ReadAllText(Ui.ConfigPath).Replace("Logginginterval=1", "Logginginterval=5"));
 				Form1 form = Connected();
+				Assert.True(FormTimer(form, "adc_timer").Enabled);
+				Assert.Equal(300000, FormTimer(form, "adc_timer").Interval);
 				Assert.True(Ui.Pump(() => Ui.Text(form, "adc1wert") == "2.499994 V"));
 				LogNow(form);
 				Assert.True(Ui.Pump(() => File.Exists(LogPath) && File.ReadAllLines(LogPath).Length >= 3));
