@@ -193,7 +193,6 @@ namespace NetServer.Tests
 		
 		private static void LogNow(Form1 form)
 		{
-			Ui.Click(form, "save_config_button");
 			FormTimer(form, "adc_timer").Interval = 100;
 		}
 		
