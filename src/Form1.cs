@@ -143,8 +143,8 @@ namespace NetServer
 			adc_timer.Interval=logginginterval*60000;
 			// NumericUpDown throws ArgumentOutOfRangeException for a value outside its range, so a
 			// stored poll interval must lie in 400..60000 ms and a log interval in 1..1440 min.
-			this.interval_UpDown.Value=(Decimal)timerinterval;
-			this.loginterval_UpDown.Value = (Decimal)logginginterval;
+			this.interval_UpDown.Value=timerinterval;
+			this.loginterval_UpDown.Value = logginginterval;
 			byte[] adr = ipadresse.GetAddressBytes();
 			this.IP_textBox.Text= adr[0]+"."+adr[1]+"."+adr[2]+"."+adr[3];
 			this.ADC1_checkBox.Checked=log_adc1;
@@ -173,16 +173,14 @@ namespace NetServer
 		private string SendToAVRNetIO( string command) // sendet einen String an AVR/NET-IO EthernetPort 50290 und liefert dessen !!! Antwort !!!!
 		{
 			string answer;
-			String antwort,empf;
-			int tcp_status;
+			String empf;
 			// When no link exists, one connection attempt is made first; if it fails, an empty
 			// string is returned and nothing is sent.
 			if(!c.Connected)
 			{
 			    connection_label.Text="not connected";
     		    connection_label.BackColor=System.Drawing.Color.Red;
-				tcp_status=Convert.ToInt16(ConnectToAVRNetIO());
-				if(tcp_status==0)
+				if(!ConnectToAVRNetIO())
 					return "";
 			}
 			answer="";
@@ -203,7 +201,6 @@ namespace NetServer
 			}
 			
 			StreamReader sr=new StreamReader(this.outStream);
-			antwort="";
 			empf="";
 			try
 			{
@@ -262,10 +259,10 @@ namespace NetServer
 				log_adc4=false;
 				// 0.0048828 is the volts per count of a 10-bit ADC with a 5 V reference (5 /
 				// 1024), as the help text under adc_beispiel_button explains.
-				adc1_value=Convert.ToDouble(0.0048828);
-				adc2_value=Convert.ToDouble(0.0048828);
-				adc3_value=Convert.ToDouble(0.0048828);
-				adc4_value=Convert.ToDouble(0.0048828);
+				adc1_value=0.0048828;
+				adc2_value=0.0048828;
+				adc3_value=0.0048828;
+				adc4_value=0.0048828;
 				adc1_einheit="V";
 				adc2_einheit="V";
 				adc3_einheit="V";
