@@ -8,8 +8,9 @@ using Xunit;
 namespace NetServer.Tests
 {
 	/// <summary>
-	/// One test a job of shared/jobs.md, through Form1 as Program.Main joins it, then the error
-	/// paths the jobs rest on. Every config.ini here points at 127.0.0.1 before the form loads.
+	/// One test for each thing a user does with the program, through Form1 as Program.Main joins
+	/// it, then the error paths these rest on. Every config.ini here points at 127.0.0.1 before
+	/// the form loads.
 	/// </summary>
 	public class JobTests : IDisposable
 	{
@@ -46,7 +47,7 @@ namespace NetServer.Tests
 		}
 		
 		[Fact]
-		public void J1_FirstStartWritesDefaults_LaterStartShowsConfig()
+		public void FirstStartWritesDefaults_LaterStartShowsConfig()
 		{
 			File.Delete(Ui.ConfigPath);
 			Form1 form = null;
@@ -71,7 +72,7 @@ namespace NetServer.Tests
 		}
 		
 		[Fact]
-		public void J2_ConnectAndDisconnect()
+		public void ConnectAndDisconnect()
 		{
 			using(Board board = new Board())
 			{
@@ -86,7 +87,7 @@ namespace NetServer.Tests
 		}
 		
 		[Fact]
-		public void J2_NoBoardListening_ReportsNoConnection()
+		public void NoBoardListening_ReportsNoConnection()
 		{
 			Form1 form = Open();
 			Ui.Click(form, "connect_button");
@@ -95,7 +96,7 @@ namespace NetServer.Tests
 		}
 		
 		[Fact]
-		public void J3_LiveViewShowsInputsAndAdc_J4_OutputsSwitch()
+		public void LiveViewShowsInputsAndAdc_OutputsSwitch()
 		{
 			using(Board board = new Board("1 0 0 1 512 0 1023 100"))
 			{
@@ -116,7 +117,7 @@ namespace NetServer.Tests
 		}
 		
 		[Fact]
-		public void J3_LostLinkIsRetriedOnNextTick()
+		public void LostLinkIsRetriedOnNextTick()
 		{
 			Form1 form;
 			using(Board board = new Board())
@@ -127,7 +128,7 @@ namespace NetServer.Tests
 		}
 		
 		[Fact]
-		public void J5_DebugCommandShowsCommandAndReply()
+		public void DebugCommandShowsCommandAndReply()
 		{
 			using(Board board = new Board("0 0 0 0 512"))
 			{
@@ -139,7 +140,7 @@ namespace NetServer.Tests
 		}
 		
 		[Fact]
-		public void J6_SettingsButtonShowsAndHidesPanel()
+		public void SettingsButtonShowsAndHidesPanel()
 		{
 			Form1 form = Open();
 			int width = form.Width;
@@ -150,7 +151,7 @@ namespace NetServer.Tests
 		}
 		
 		[Fact]
-		public void J7_SaveConfigWritesReadsBackAndReconnects()
+		public void SaveConfigWritesReadsBackAndReconnects()
 		{
 			using(Board board = new Board())
 			{
@@ -197,7 +198,7 @@ namespace NetServer.Tests
 		}
 		
 		[Fact]
-		public void J8_AdcLoggingWritesHeaderAndRows()
+		public void AdcLoggingWritesHeaderAndRows()
 		{
 			using(Board board = new Board("0 0 0 0 512"))
 			{
@@ -218,7 +219,7 @@ namespace NetServer.Tests
 		}
 		
 		[Fact]
-		public void J8_LogFileWithOtherHeaderIsRefused()
+		public void LogFileWithOtherHeaderIsRefused()
 		{
 			using(Board board = new Board())
 			{
@@ -232,7 +233,7 @@ namespace NetServer.Tests
 		}
 		
 		[Fact]
-		public void J9_SetNewIpOnBoard()
+		public void SetNewIpOnBoard()
 		{
 			using(Board board = new Board())
 			{
@@ -246,7 +247,7 @@ namespace NetServer.Tests
 		}
 		
 		[Fact]
-		public void J10_ReadNetworkConfigFromBoard()
+		public void ReadNetworkConfigFromBoard()
 		{
 			using(Board board = new Board())
 			{
@@ -261,7 +262,7 @@ namespace NetServer.Tests
 		}
 		
 		[Fact]
-		public void J11_WriteNetworkConfigToBoard()
+		public void WriteNetworkConfigToBoard()
 		{
 			using(Board board = new Board())
 			{
@@ -276,7 +277,7 @@ namespace NetServer.Tests
 		}
 		
 		[Fact]
-		public void J9_J11_BadIpTextIsRefusedBeforeSending()
+		public void BadIpTextIsRefusedBeforeSending()
 		{
 			Form1 form = Open();
 			Ui.Get<TextBox>(form, "IP_textBox").Text = "AVR";
@@ -288,7 +289,7 @@ namespace NetServer.Tests
 		}
 		
 		[Fact]
-		public void J9_J10_J11_NoReplyFromBoardIsReported()
+		public void NoReplyFromBoardIsReported()
 		{
 			Form1 form = Open();
 			Ui.Get<TextBox>(form, "IP_textBox").Text = "127.0.0.1";
@@ -305,7 +306,7 @@ namespace NetServer.Tests
 		}
 		
 		[Fact]
-		public void J12_LcdCommandsReachBoard()
+		public void LcdCommandsReachBoard()
 		{
 			using(Board board = new Board())
 			{
@@ -322,7 +323,7 @@ namespace NetServer.Tests
 		}
 		
 		[Fact]
-		public void J13_HelpButtonsShowTheirTexts()
+		public void HelpButtonsShowTheirTexts()
 		{
 			Form1 form = Open();
 			List<string> messages = Ui.Messages(() => { Ui.Click(form, "adc_beispiel_button"); Ui.Click(form, "lcdpopup_button"); });
@@ -343,7 +344,7 @@ namespace NetServer.Tests
 		}
 		
 		[Fact]
-		public void J14_FirmwareupdateStopsPollingAndSendsHexFile()
+		public void FirmwareupdateStopsPollingAndSendsHexFile()
 		{
 			using(Board board = new Board())
 			{
@@ -363,7 +364,7 @@ namespace NetServer.Tests
 		}
 		
 		[Fact]
-		public void J15_ClosingTheWindowClosesTheLink()
+		public void ClosingTheWindowClosesTheLink()
 		{
 			using(Board board = new Board())
 			{
