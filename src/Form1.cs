@@ -279,12 +279,6 @@ namespace NetServer
 			timer.Start();
             timer.Enabled=false;
 
-            // The log timer takes the loaded log interval and runs when a channel is ticked, as
-            // SetConfig set it, so logging runs from the start.
-            adc_timer.Interval=logginginterval*60000;
-            adc_timer.Start();
-            adc_timer.Enabled=log_adc1||log_adc2||log_adc3||log_adc4;
-
 		}
 		
 		private void DisconnectAVRNetIO()
